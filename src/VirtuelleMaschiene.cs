@@ -3,6 +3,8 @@ using UnityEngine.UIElements;
 
 public partial class VirtuelleMaschiene : MonoBehaviour
 {
+    public CanvasGroup spr;
+
     public void virtual_maschine(int val)
     {
         // Only nine shows the panel. Every other value, including negatives, hides it and stops it
