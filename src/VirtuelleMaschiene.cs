@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UIElements;
 
-public partial class VirtuelleMaschiene : MonoBehaviour
+public class VirtuelleMaschiene : MonoBehaviour
 {
     public CanvasGroup spr;
 
