@@ -25,7 +25,3 @@ namespace UnityEngine.SceneManagement
         }
     }
 }
-
-namespace UnityEngine.UIElements
-{
-}
